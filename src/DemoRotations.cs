@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class DemoRotations : MonoBehaviour
 {
+    public Transform SunLight, Triangle1, Triangle2, Triangle3, CamParent;
+
     public virtual void Start()
     {
     }
